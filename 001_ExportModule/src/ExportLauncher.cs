@@ -2,6 +2,8 @@ using log4net;
 using System;
 using System.Windows.Forms;
 
+[assembly: log4net.Config.XmlConfigurator]
+
 namespace ExportModule
 {
 	internal class ExportLauncher
