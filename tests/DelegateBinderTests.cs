@@ -27,9 +27,10 @@ namespace Tests
 
             MethodReference objWriteLine = objModule.ImportReference(typeof(Console).GetMethod("WriteLine", new[] { typeof(object) }));
             MethodDefinition objCaller = new MethodDefinition("CallWriteLine", MethodAttributes.Private | MethodAttributes.Static, objModule.TypeSystem.Void);
-            objCaller.Body.GetILProcessor().Emit(OpCodes.Ldnull);
-            objCaller.Body.GetILProcessor().Emit(OpCodes.Call, objWriteLine);
-            objCaller.Body.GetILProcessor().Emit(OpCodes.Ret);
+            ILProcessor objIL = objCaller.Body.GetILProcessor();
+            objIL.Emit(OpCodes.Ldnull);
+            objIL.Emit(OpCodes.Call, objWriteLine);
+            objIL.Emit(OpCodes.Ret);
             objModule.GetType("DelegateBinding.DelegateBinder").Methods.Add(objCaller);
 
             MemoryStream objStream = new MemoryStream();
