@@ -37,6 +37,7 @@ namespace Tests
             }
             Assert.Equal(ConversationType.CALL, CallID.GetIdObject("A_7_1_42").m_MessengerType);
             Assert.Equal(ConversationType.CHAT, SMSID.GetIdObject("A_7_1_42").m_MessengerType);
+            Assert.Equal("A_7_1_42", new SMSID(SMSID.GetIdObject("A_7_1_42")).GetUniqueId());
         }
 
         [Fact]

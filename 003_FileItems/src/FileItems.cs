@@ -259,8 +259,7 @@ namespace FileItems
         {
             m_objConvID = new ConversationID(p_objSMSID.m_objConvID);
             m_strSMSID = p_objSMSID.m_strSMSID;
-            // The copy always takes ConversationType.SMS rather than the source's m_MessengerType.
-            m_MessengerType = ConversationType.SMS;
+            m_MessengerType = p_objSMSID.m_MessengerType;
         }
 
         /// <summary>
