@@ -12,9 +12,9 @@ namespace FileItems
         public ConversationType m_MessengerType;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public CallID(string p_strChatID, ConversationID p_objConvID)
+        public CallID(string p_strCallID, ConversationID p_objConvID)
         {
-            this.m_strCallID = p_strChatID;
+            this.m_strCallID = p_strCallID;
             this.m_objConvID = p_objConvID;
             this.m_MessengerType = ConversationType.CALL;
         }
