@@ -13,7 +13,6 @@ namespace FileItems
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AppID(string p_strAppID)
         {
-            this.m_strAppID = string.Empty;
             this.m_strAppID = p_strAppID;
         }
     }

@@ -40,7 +40,6 @@ namespace FileItems
             this.m_objConvID = new ConversationID(ConversationId, ReaderId);
             this.m_strCallID = ItemId;
             this.m_MessengerType = ConversationType.CALL;
-            return;
         }
 
         /// <summary>

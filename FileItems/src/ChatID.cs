@@ -41,7 +41,6 @@ namespace FileItems
             this.m_objConvID = new ConversationID(ConversationId, ReaderId);
             this.m_strChatID = ItemId;
             this.m_MessengerType = ConversationType.CHAT;
-            return;
         }
 
         /// <summary>
